@@ -1,0 +1,7 @@
+namespace Galdalin.POS.InterfaceBZ
+{
+    public class ImportTranInfo
+    {
+        public int BillSID { get; set; }
+    }
+}

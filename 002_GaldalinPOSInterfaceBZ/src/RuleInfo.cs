@@ -1,0 +1,7 @@
+namespace Galdalin.POS.InterfaceBZ
+{
+    public class RuleInfo
+    {
+        public int RoleSID { get; set; }
+    }
+}
